@@ -10,9 +10,12 @@ public class LocaleTests
 {
 	// Text //
 	[Fact]
-	public void FirstTableHoldsOneEntryPerKey()
+	public void EveryTableHoldsOneEntryPerKey()
 	{
-		Assert.Equal(Enum.GetValues(typeof(Locale.L)).Length, Locale.Locale_English.Length);
+		foreach (string[] table in new[] { Locale.Locale_English, Locale.Locale_French, Locale.Locale_Spanish, Locale.Locale_German, Locale.Locale_Italian })
+		{
+			Assert.Equal(Enum.GetValues(typeof(Locale.L)).Length, table.Length);
+		}
 	}
 
 	// Editor Language //
@@ -21,8 +24,10 @@ public class LocaleTests
 	{
 		Assert.True(Locale.SetEditorLanguage(Locale.Languages.French));
 		Assert.Equal("JOUER", Locale.Text(Locale.L.MENU_PLAY));
+		Assert.Equal("RANK MONDIAL", Locale.Text(Locale.L.GLOBAL_RANK));
 		Assert.True(Locale.SetEditorLanguage(Locale.Languages.German));
 		Assert.Equal("SPIELEN", Locale.Text(Locale.L.MENU_PLAY));
+		Assert.Equal("WELTRANG", Locale.Text(Locale.L.GLOBAL_RANK));
 	}
 
 	[Fact]

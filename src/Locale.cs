@@ -1552,8 +1552,8 @@ Locale
 			break;
 		// Matching is on the exact enum value, so regional or related system languages not listed
 		// here take the default branch.
-		case SystemLanguage.Italian			:
-			_locale = Locale_Italian			;
+		case SystemLanguage.Italian:
+			_locale = Locale_Italian;
 			break;
 		// Every other system language, including SystemLanguage.Unknown, selects the first table.
 		// After this call _locale is never null.

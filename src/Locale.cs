@@ -8,8 +8,7 @@ using UnityEngine;
 /// doing the same in L and in the other tables shifts every later key onto the wrong text. The
 /// selected table lives in a static field shared by the whole process.
 /// </summary>
-public class
-Locale
+public class Locale
 {
 
 #region Locales
